@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DormeVan.WinMain;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace DormeVan.WinCargoCustoms.Tests
