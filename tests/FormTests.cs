@@ -10,7 +10,7 @@ using Xunit;
 namespace DormeVan.WinCargoCustoms.Tests
 {
 	/// <summary>
-	/// One test a job of the customs window, each through the form as the program creates and shows it.
+	/// Tests of the customs window, each through the form as the program creates and shows it.
 	/// </summary>
 	public class FormTests
 	{
@@ -38,7 +38,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J1_StartOpensTheDialogWithItsTabsStagesAndButtonImages()
+		public void StartOpensTheDialogWithItsTabsStagesAndButtonImages()
 		{
 			Form shown = null;
 			bool modal = false;
@@ -68,7 +68,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J2_DetailsFieldsAreReadOnlyAndShowUpperCase()
+		public void DetailsFieldsAreReadOnlyAndShowUpperCase()
 		{
 			frmCargoCustomsMng form = new frmCargoCustomsMng();
 			Assert.Equal("0", form.UCDDCustomsFee.Text);
@@ -93,7 +93,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J3_LogGridTakesTheLayoutByKeyAndNotesTakeLines()
+		public void LogGridTakesTheLayoutByKeyAndNotesTakeLines()
 		{
 			ShowWhile(delegate(frmCargoCustomsMng form)
 			{
@@ -125,7 +125,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J4_EachStageBoxKeepsItsOwnState()
+		public void EachStageBoxKeepsItsOwnState()
 		{
 			frmCargoCustomsMng form = new frmCargoCustomsMng();
 			Control.ControlCollection stages = Find<GroupBox>(form, "groupBox5").Controls;
@@ -141,7 +141,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J5_SaveAndCloseEndTheDialogWithCancel()
+		public void SaveAndCloseEndTheDialogWithCancel()
 		{
 			foreach (string button in new[] { "ultraButton1", "UBClose" })
 			{
@@ -156,7 +156,7 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void J6_ResizingScalesBoundsAndKeepsFonts()
+		public void ResizingScalesBoundsAndKeepsFonts()
 		{
 			ShowWhile(delegate(frmCargoCustomsMng form)
 			{
