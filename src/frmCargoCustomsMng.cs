@@ -836,7 +836,7 @@ namespace DormeVan.WinCargoCustoms
 			appearance29.ImageVAlign = Infragistics.Win.VAlign.Middle;
 			this.ultraButton1.Appearance = appearance29;
 			this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-			this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.ultraButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.ultraButton1.Location = new System.Drawing.Point(628, 10);
 			this.ultraButton1.Name = "ultraButton1";

@@ -141,17 +141,17 @@ namespace DormeVan.WinCargoCustoms.Tests
 		}
 
 		[Fact]
-		public void SaveAndCloseEndTheDialogWithCancel()
+		public void SaveEndsTheDialogWithOkAndCloseWithCancel()
 		{
-			foreach (string button in new[] { "ultraButton1", "UBClose" })
+			foreach (KeyValuePair<string, DialogResult> button in new Dictionary<string, DialogResult> { { "ultraButton1", DialogResult.OK }, { "UBClose", DialogResult.Cancel } })
 			{
 				DialogResult clicked = DialogResult.None;
 				ShowWhile(delegate(frmCargoCustomsMng form)
 				{
-					Find<Button>(form, button).PerformClick();
+					Find<Button>(form, button.Key).PerformClick();
 					clicked = form.DialogResult;
 				});
-				Assert.Equal(DialogResult.Cancel, clicked);
+				Assert.Equal(button.Value, clicked);
 			}
 		}
 
